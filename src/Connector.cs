@@ -1,0 +1,7 @@
+namespace Norrovia.Ecommerce.Integration.Connectors
+{
+    public abstract class Connector
+    {
+        public abstract string ProcessRequest(string request);
+    }
+}
