@@ -27,9 +27,19 @@ namespace Norrovia.Ecommerce.Integration.Connectors.Crm
             // Throws if the "CrmConnector" section or its "CrmEndpoint" key is missing, since
             // configuration or the value is then null.
             var endpoint = new EndpointAddress(configuration["CrmEndpoint"].ToString());
-            // A new client per call, never closed or disposed here.
+            // A new client per call: closed after the reply, aborted if the call or the close fails.
             var httpClient = new CrmProxyServiceSoapClient(binding, endpoint);
-            return httpClient.Request(request);
+            try
+            {
+                var response = httpClient.Request(request);
+                httpClient.Close();
+                return response;
+            }
+            catch
+            {
+                httpClient.Abort();
+                throw;
+            }
         }
     }
 }
