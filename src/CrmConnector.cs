@@ -14,12 +14,9 @@ namespace Norrovia.Ecommerce.Integration.Connectors.Crm
 
             // int.MaxValue lifts WCF's default quotas (8192 chars for string content, 65536 bytes
             // per message), so a large requestXml or reply is not rejected.
-            int maxLength = int.MaxValue;
-            int maxMessageSize = int.MaxValue;
-
             BasicHttpBinding binding = new BasicHttpBinding();
-            binding.ReaderQuotas.MaxStringContentLength = maxLength;
-            binding.MaxReceivedMessageSize = maxMessageSize;
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.MaxReceivedMessageSize = int.MaxValue;
             binding.SendTimeout = TimeSpan.FromMinutes(30);
             binding.OpenTimeout = TimeSpan.FromMinutes(30);
             binding.CloseTimeout = TimeSpan.FromMinutes(30);
