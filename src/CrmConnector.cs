@@ -25,16 +25,16 @@ namespace Norrovia.Ecommerce.Integration.Connectors.Crm
             // configuration or the value is then null.
             var endpoint = new EndpointAddress(configuration["CrmEndpoint"].ToString());
             // A new client per call: closed after the reply, aborted if the call or the close fails.
-            var httpClient = new CrmProxyServiceSoapClient(binding, endpoint);
+            var client = new CrmProxyServiceSoapClient(binding, endpoint);
             try
             {
-                var response = httpClient.Request(request);
-                httpClient.Close();
+                var response = client.Request(request);
+                client.Close();
                 return response;
             }
             catch
             {
-                httpClient.Abort();
+                client.Abort();
                 throw;
             }
         }
