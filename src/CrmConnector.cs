@@ -2,7 +2,6 @@ using Norrovia.Ecommerce.Integration.Connectors.Crm.CrmService;
 using System;
 using System.Configuration;
 using System.ServiceModel;
-using System.Xml.Serialization;
 
 namespace Norrovia.Ecommerce.Integration.Connectors.Crm
 {
